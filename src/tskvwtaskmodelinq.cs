@@ -9,7 +9,6 @@ using System.Security.Cryptography;
 using Microsoft.VisualBasic;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Coll.MFD;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 

@@ -148,7 +148,7 @@ namespace example
             oCallOut.GetContextValue_Start(ref sContextName, ref htContextItems);
             object oValue = ISMContext.GetContextValue(sContextName);
             oCallOut.GetContextValue_End(ref sContextName, ref htContextItems);
-            Console.WriteLine("  context value: " + oValue);
+            Console.WriteLine("  context value: " + (oValue ?? "none"));
 
             // screen data
             XmlDocument oScreenDoc = new XmlDocument();

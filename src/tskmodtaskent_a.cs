@@ -295,9 +295,9 @@ namespace tskvwtask_
         {
             try
             {
-                // The wrapper returns a boxed true, while GetContextValue_Start, _End and _ErrHdlr
-                // return null. Callers must not assume the two give the same kind of value.
-                return true;
+                // No context value is kept here, so every name answers null (no value), as
+                // GetContextValue_Start, _End and _ErrHdlr do.
+                return null;
             }
             catch (Exception exx)
             {

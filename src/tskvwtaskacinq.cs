@@ -363,10 +363,9 @@ namespace tskvwtask_
         {
             try
             {
-                // This returns a boxed true for every context name, while the GetContextValue_*
-                // callout hooks return null. Callers of the two paths therefore see different
-                // defaults.
-                return true;
+                // No context value is kept here, so every context name answers null (no value),
+                // as the GetContextValue_* callout hooks do.
+                return null;
             }
             catch (Exception e)
             {

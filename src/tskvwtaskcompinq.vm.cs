@@ -237,16 +237,14 @@ namespace tskvwtask_
             }
         }
         /// <summary>
-        /// Returns a boxed true for every context name, while GetContextValue_Start, _End and
-        /// _ErrHdlr return null.
+        /// Returns null (no value) for every context name, as GetContextValue_Start, _End and
+        /// _ErrHdlr do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                // Callers get a bool object, not a string, so a cast to string on this value
-                // fails.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1723,7 +1721,7 @@ namespace tskvwtask_
 
         
         /// <summary>
-        /// Returns null for every name, while GetContextValue returns true.
+        /// Returns null for every name, as GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {

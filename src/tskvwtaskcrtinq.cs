@@ -345,10 +345,9 @@ namespace tskvwtask_
 		{
 			try
 			{
-				// Returns the boxed value true for every context name, including null or unknown
-				// names. The GetContextValue_* hooks below return null instead, so the two paths
-				// give callers different results.
-				return true;
+				// Returns null (no value) for every context name, including null or unknown
+				// names, as the GetContextValue_* hooks below do.
+				return null;
 			}
 			catch ( Exception e)
 			{

@@ -264,15 +264,15 @@ namespace tskvwtask_ {
         }
 
         /// <summary>
-        /// Unlike the GetContextValue_* hooks, which return null, this returns the boxed value true
-        /// for every context name.
+        /// Like the GetContextValue_* hooks, this returns null (no value) for every context
+        /// name.
         /// </summary>
         public object GetContextValue( string sContextName )
         {
             try
             {
-                // true is returned regardless of sContextName.
-                return true;
+                // null is returned regardless of sContextName.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1639,7 +1639,7 @@ namespace tskvwtask_ {
         }
 
         /// <summary>
-        /// Returns null by default, whereas GetContextValue returns true.
+        /// Returns null by default, as GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

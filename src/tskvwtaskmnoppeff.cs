@@ -354,10 +354,9 @@ namespace tskvwtask_
         {
             try
             {
-                // Returns a boxed true for every context name. This differs from
-                // GetContextValue_Start, GetContextValue_End and GetContextValue_ErrHdlr, which
-                // return null, so callers must not rely on the two paths agreeing.
-                return true;
+                // Returns null (no value) for every context name, as GetContextValue_Start,
+                // GetContextValue_End and GetContextValue_ErrHdlr do.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1670,7 +1669,7 @@ namespace tskvwtask_
         }
 
         /// <summary>
-        /// Returns null where the GetContextValue gateway returns true.
+        /// Returns null, as the GetContextValue gateway does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -240,10 +240,9 @@ namespace tskvwtask_
         {
             try
             {
-                // The plain accessor returns true for every context name. GetContextValue_Start,
-                // _End and _ErrHdlr return null instead, so callers should not assume the two
-                // paths agree.
-                return true;
+                // The plain accessor returns null (no value) for every context name, as
+                // GetContextValue_Start, _End and _ErrHdlr do.
+                return null;
             }
             catch (Exception exc)
             {

@@ -338,8 +338,8 @@ namespace tskvwtask_
 		}
 
 		/// <summary>
-		/// Returns the boxed bool true for any context name, while the GetContextValue_* hooks
-		/// below return null.
+		/// Returns null (no value) for any context name, as the GetContextValue_* hooks
+		/// below do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
@@ -347,7 +347,7 @@ namespace tskvwtask_
 			try
 			{	
 
-				return true;
+				return null;
 
 			}
 			catch (Exception exp)
@@ -1860,7 +1860,7 @@ namespace tskvwtask_
 		}
 
 		/// <summary>
-		/// Returns null for every name, unlike the base GetContextValue, which returns true.
+		/// Returns null for every name, as the base GetContextValue does.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
 		{

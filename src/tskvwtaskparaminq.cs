@@ -248,10 +248,9 @@ namespace tskvwtask_
 		{
 			try
 			{
-				// This returns a boxed true for every context name. The GetContextValue_*
-				// interceptors below return null instead, so callers must not assume the two
-				// agree.
-				return true;
+				// No context value is kept here, so every context name answers null (no
+				// value), as the GetContextValue_* interceptors below do.
+				return null;
 			}
 			catch(Exception exc)
 			{

@@ -244,14 +244,14 @@ namespace tskvwtask_
         }
 
         /// <summary>
-        /// This returns true for every context name. The staged GetContextValue hooks, by contrast,
-        /// return null.
+        /// This returns null (no value) for every context name, as the staged GetContextValue
+        /// hooks do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

@@ -327,9 +327,9 @@ namespace tskvwtask_
         {
             try
             {
-                // The plain GetContextValue answers true, boxed as object, for every context name.
-                // The GetContextValue_Start, _End and _ErrHdlr hooks below answer null instead.
-                object objContextValue = true;
+                // The plain GetContextValue answers null (no value) for every context name, as
+                // the GetContextValue_Start, _End and _ErrHdlr hooks below do.
+                object objContextValue = null;
 
                 return objContextValue;
             }

@@ -234,15 +234,14 @@ namespace tskvwtask_
         }
 
         /// <summary>
-        /// This returns the boxed value true for any context name. The GetContextValue_Start, _End
-        /// and _ErrHdlr hooks return null instead, so callers must not treat this result as a
-        /// looked-up value.
+        /// This returns null (no value) for any context name, as the GetContextValue_Start, _End
+        /// and _ErrHdlr hooks do.
         /// </summary>
         public Object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {

@@ -372,9 +372,9 @@ namespace tskvwtask_
         {
             try
             {                
-                // A boxed true is returned for every context name, while the
-                // GetContextValue_Start, _End and _ErrHdlr hooks return null.
-                return true;
+                // null (no value) is returned for every context name, as the
+                // GetContextValue_Start, _End and _ErrHdlr hooks return.
+                return null;
             }
             catch (Exception exx)
             {

@@ -326,13 +326,13 @@ namespace tskvwtask_ {
         #region GetContextValue
 
         /// <summary>
-        /// Returns the boxed bool true for every context name, while the GetContextValue_* hooks
-        /// return null.
+        /// Returns null (no value) for every context name, as the GetContextValue_* hooks
+        /// do.
         /// </summary>
         public object GetContextValue(string sContextName) {
             try {
 
-                return true;
+                return null;
 
             } catch (Exception ex) {
 
@@ -1988,7 +1988,7 @@ namespace tskvwtask_ {
         #region GetContextValue_Start
 
         /// <summary>
-        /// Returns null, whereas the base GetContextValue returns true.
+        /// Returns null, as the base GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems) {
             try {

@@ -212,7 +212,7 @@ namespace tskvwtask_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void Context_value_answers_true_and_its_hooks_null(string sScreen)
+        public void Context_value_and_its_hooks_answer_null(string sScreen)
         {
             object oScreen = Create(sScreen);
             IContext oContext = (IContext)oScreen;
@@ -220,8 +220,8 @@ namespace tskvwtask_.Tests
             string sContextName = "ICT_PARENTOU";
             object oContextValue = "1";
 
-            Assert.Equal(true, oContext.GetContextValue(sContextName));
             Assert.All(new object[] {
+                oContext.GetContextValue(sContextName),
                 oCallOut.GetContextValue_Start(ref sContextName, ref htDict),
                 oCallOut.GetContextValue_Start(ref sContextName, ref htItems),
                 oCallOut.GetContextValue_End(ref sContextName, ref htDict),

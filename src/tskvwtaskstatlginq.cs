@@ -1283,21 +1283,11 @@ namespace tskvwtask_
             }
             catch (Exception exx)
             {
-                // The nine parts alternate between fixed text and argument values;
-                // string.Concat(object[]) turns each value into text and treats null as empty.
+                // The concatenation turns each value into text and treats null as empty.
                 // Example: sLinkID "L1", sDataItemName "d", nInstance 2 and sValue "x" produce
                 // SetDataItem(sLinkID = "L1", sDataItemName = "d", nInstance = 2, sValue = "x").
-                object[] objArgs = new object[9];
-                objArgs[0] = "tskvwtaskstatlginq : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                FillMessageObject("tskvwtaskstatlginq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1314,19 +1304,9 @@ namespace tskvwtask_
             }
             catch (Exception exx)
             {
-                // The same nine-part layout as the Dictionary overload, so both give the same
-                // message text.
-                object[] objArgs = new object[9];
-                objArgs[0] = "tskvwtaskstatlginq : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                // The same message text as the Dictionary overload.
+                FillMessageObject("tskvwtaskstatlginq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1343,18 +1323,9 @@ namespace tskvwtask_
             }
             catch (Exception exx)
             {
-                // The same nine-part message as the start stage.
-                object[] objArgs = new object[9];
-                objArgs[0] = "tskvwtaskstatlginq : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                // The same message as the start stage.
+                FillMessageObject("tskvwtaskstatlginq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1371,18 +1342,9 @@ namespace tskvwtask_
             }
             catch (Exception exx)
             {
-                // The same nine-part message as the start stage.
-                object[] objArgs = new object[9];
-                objArgs[0] = "tskvwtaskstatlginq : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                // The same message as the start stage.
+                FillMessageObject("tskvwtaskstatlginq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1402,17 +1364,8 @@ namespace tskvwtask_
             {
                 // Here the handler's own parameter is ex, so the caught exception can be named
                 // exx; only this inner failure is reported.
-                object[] objArgs = new object[9];
-                objArgs[0] = "tskvwtaskstatlginq : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                FillMessageObject("tskvwtaskstatlginq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1432,17 +1385,8 @@ namespace tskvwtask_
             {
                 // Only this inner failure is reported; the ref ex being handled stays as it was
                 // received.
-                object[] objArgs = new object[9];
-                objArgs[0] = "tskvwtaskstatlginq : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                FillMessageObject("tskvwtaskstatlginq : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2466,16 +2410,11 @@ namespace tskvwtask_
             }
             catch(Exception exx)
             {
-                // The value is placed without quotes, unlike the name, and string.Concat turns a
-                // null value into an empty string. Example: name "k" and value 5 give
+                // The value is placed without quotes, unlike the name, and the concatenation turns
+                // a null value into an empty string. Example: name "k" and value 5 give
                 // SetContextValue(sContextName = "k", sContextValue = 5).
-                object[] objArgs = new object[5];
-                objArgs[0] = "tskvwtaskstatlginq : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                FillMessageObject("tskvwtaskstatlginq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
+                    sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2491,14 +2430,9 @@ namespace tskvwtask_
             }
             catch(Exception exx)
             {
-                // The same five-part message as the Dictionary overload.
-                object[] objArgs = new object[5];
-                objArgs[0] = "tskvwtaskstatlginq : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                // The same message as the Dictionary overload.
+                FillMessageObject("tskvwtaskstatlginq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
+                    sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2514,14 +2448,9 @@ namespace tskvwtask_
             }
             catch(Exception exx)
             {
-                // The same five-part message as the start stage.
-                object[] objArgs = new object[5];
-                objArgs[0] = "tskvwtaskstatlginq : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                // The same message as the start stage.
+                FillMessageObject("tskvwtaskstatlginq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
+                    sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2537,14 +2466,9 @@ namespace tskvwtask_
             }
             catch(Exception exx)
             {
-                // The same five-part message as the start stage.
-                object[] objArgs = new object[5];
-                objArgs[0] = "tskvwtaskstatlginq : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                // The same message as the start stage.
+                FillMessageObject("tskvwtaskstatlginq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
+                    sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2563,13 +2487,8 @@ namespace tskvwtask_
             catch(Exception exx)
             {
                 // This reports a failure inside the handler; the ref ex is left unchanged.
-                object[] objArgs = new object[5];
-                objArgs[0] = "tskvwtaskstatlginq : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                FillMessageObject("tskvwtaskstatlginq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
+                    sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2588,13 +2507,8 @@ namespace tskvwtask_
             catch(Exception exx)
             {
                 // This reports a failure inside the handler; the ref ex is left unchanged.
-                object[] objArgs = new object[5];
-                objArgs[0] = "tskvwtaskstatlginq : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                FillMessageObject("tskvwtaskstatlginq : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
+                    sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

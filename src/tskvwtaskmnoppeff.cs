@@ -388,7 +388,7 @@ namespace tskvwtask_
                 IMessage imessage = IManager.GetMessageObject();
                 // Passes an empty string for the fourth argument and "5" as the last argument on
                 // every call, so all messages from this class share those two values.
-                imessage.AddMessage(sErrNumber, sErrMessage, sMethod, (string)string.Empty, "5");
+                imessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch(Exception )
             {

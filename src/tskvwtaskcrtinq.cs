@@ -2052,15 +2052,13 @@ namespace tskvwtask_
 		{		
 			try
 			{
-				HttpContext Context;				
 				// HttpContext.Current is null when the call does not run on an ASP.NET request
 				// thread. The next line then throws a NullReferenceException, and the empty catch
 				// below absorbs it.
-				Context = HttpContext .Current;
 				// The cast assumes the session key "SessionManager" holds an ISessionManager. A
 				// null entry or an entry of another type fails here and is absorbed by the catch
 				// below.
-				ISessionManager ISManager = (ISessionManager)Context.Session["SessionManager"];
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IMessage IMsg = ISManager.GetMessageObject();				
 				// The message number goes in first, then the text of the caught exception, then
 				// the method signature string built by the caller. The last two arguments are

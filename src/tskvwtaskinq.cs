@@ -2011,7 +2011,7 @@ namespace tskvwtask_ {
                 // message this class records.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod , string.Empty, "5");
             }
-            catch (Exception exp)
+            catch (Exception)
             {
             }
             finally

@@ -2074,7 +2074,7 @@ namespace tskvwtask_
                 // message shows which tab, control or data item was involved.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex1)
+            catch (Exception)
             {
 
             }

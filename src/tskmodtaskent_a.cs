@@ -746,8 +746,8 @@ namespace tskvwtask_
             {
                 // Assumes the session entry is an ISessionManager; any other type throws
                 // InvalidCastException, which is swallowed below.
-                ISessionManager ISMgrX = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = ISMgrX.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error number, the message text and the method description go in as given.
                 // The fourth and fifth arguments are fixed for every message logged from this
                 // class.

@@ -1869,8 +1869,8 @@ namespace tskvwtask_
 				// The session manager is read from the ASP.NET session under the "SessionManager"
 				// key. Any failure on this path, such as no current HTTP context, no session, or a
 				// missing entry, ends in the empty catch below, and the message is dropped.
-				ISessionManager iwsm=(ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage msg=iwsm.GetMessageObject();
+				ISessionManager ISManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage msg=ISManager.GetMessageObject();
 				// The error number is the first argument and the method label the third. "5" is
 				// passed unchanged as the fifth argument on every call from this class.
 				msg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");

@@ -21,7 +21,7 @@ namespace tskvwtask_
 	{
 		#region IIlboCallOut Member
 
-		#region Non-Iterceptor methods
+		#region Non-Interceptor methods
 		/// <summary>
 		/// A null control means the callout supplies no control of its own for this ID.
 		/// </summary>

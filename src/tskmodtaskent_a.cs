@@ -26,7 +26,7 @@ namespace tskvwtask_
     /// framework can call it at each stage. Every hook is empty and returns a neutral value: true,
     /// 1, an empty string or null. Most hooks come in pairs, one taking a Dictionary&lt;string,
     /// object&gt; and one a Hashtable. Logic added to one overload should be mirrored in the other,
-    /// because the shown code does not decide which one gets called.
+    /// because the framework, not this class, decides which one gets called.
     /// </summary>
     public class tskmodtaskent_a : IILBO, IContext, IIlboCallOut
     {
